@@ -4,13 +4,14 @@
 #:property Nullable=disable
 using System.Reflection;
 using TMPro;
+using UnityEngine.EventSystems;
 
 new TextMeshProUGUI { textInfo = new([.. args.Select(id => new TMP_LinkInfo(id))]) };
 var hyperlink = new OpenHyperlink();
 typeof(OpenHyperlink).GetMethod("Awake", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(hyperlink, []);
 for (int x = 0; x <= args.Length; x++)
 {
-    hyperlink.OnPointerClick(new UnityEngine.EventSystems.PointerEventData(x, null));
+    hyperlink.OnPointerClick(new PointerEventData(x, null));
 }
 
 namespace UnityEngine
